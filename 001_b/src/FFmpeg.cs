@@ -1,0 +1,196 @@
+using msclr.interop;
+using System;
+using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
+using System.Windows;
+using System.Windows.Interop;
+using System.Windows.Media.Imaging;
+
+#nullable disable
+public partial class FFmpeg : IDisposable
+{
+    /// <summary>
+    /// Native decoder, packet, frame and scaler handles. They are owned here and released through
+    /// DisposeResources.
+    /// </summary>
+    private unsafe AVCodecContext* _codecCtx;
+    private unsafe AVPacket* _packet;
+    private unsafe AVFrame* _frame;
+    private unsafe SwsContext* _swsCtx;
+    private int _width;
+    private int _height;
+    private int _videoIndex;
+    private bool _hwAccelarator;
+    private WriteableBitmap _WImg;
+    private D3DImage _D3DImg;
+    private unsafe void* _hSection;
+    private unsafe void* _pBuffer;
+    private InteropBitmap _InteImg;
+    private unsafe IDirect3DDevice9* _pDevice;
+    private unsafe IDirect3DTexture9* _pTexture;
+    private unsafe IDirect3DTexture9* _pTextureStaging;
+    /// <summary>
+    /// Public and writable from outside the class.
+    /// </summary>
+    public int _Counter;
+    private bool _isOpen;
+    private bool _isVisible;
+    private bool _beSave;
+    private string _savePath;
+    private FFmpeg.FrameReceivedDel _frameReceived;
+    private FFmpeg.FrameReceivedWritableDel _frameReceivedWritable;
+    private FFmpeg.FrameReceivedD3DDel _frameReceivedD3D;
+    private FFmpeg.FrameReceivedInteroptDel _frameReceivedInteropt;
+
+    public bool IsOpen
+    {
+      [return: MarshalAs(UnmanagedType.U1)] get => this._isOpen;
+      [param: MarshalAs(UnmanagedType.U1)] set => this._isOpen = value;
+    }
+
+    public bool IsVisible
+    {
+      [return: MarshalAs(UnmanagedType.U1)] get => this._isVisible;
+      [param: MarshalAs(UnmanagedType.U1)] set => this._isVisible = value;
+    }
+
+    public bool BeSave
+    {
+      [return: MarshalAs(UnmanagedType.U1)] get => this._beSave;
+      [param: MarshalAs(UnmanagedType.U1)] set => this._beSave = value;
+    }
+
+    public string SavePath
+    {
+      get => this._savePath;
+      set => this._savePath = value;
+    }
+
+    public event FFmpeg.FrameReceivedDel OnFrameReceived
+    {
+      // Synchronized add and remove lock on this instance, so concurrent subscribers don't lose
+      // each other's handlers.
+      [MethodImpl(MethodImplOptions.Synchronized)] add
+      {
+        this._frameReceived = (FFmpeg.FrameReceivedDel) Delegate.Combine((Delegate) this._frameReceived, (Delegate) value);
+        // Keeps this object reachable until the combined delegate has been stored.
+        GC.KeepAlive((object) this);
+      }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove
+      {
+        this._frameReceived = (FFmpeg.FrameReceivedDel) Delegate.Remove((Delegate) this._frameReceived, (Delegate) value);
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    [SpecialName]
+    protected void raise_OnFrameReceived(IntPtr value0, int value1, int value2, int value3, int value4)
+    {
+      // The field is copied to a local first, so a concurrent unsubscribe between the null check
+      // and the call cannot null it out.
+      FFmpeg.FrameReceivedDel frameReceivedDel = this._frameReceived;
+      if (frameReceivedDel == null)
+        return;
+      // The raw pointer is valid only during the call. Handlers must copy the data and must not
+      // keep the pointer.
+      frameReceivedDel(value0, value1, value2, value3, value4);
+    }
+
+    public event FFmpeg.FrameReceivedWritableDel OnFrameReceivedWritable
+    {
+      [MethodImpl(MethodImplOptions.Synchronized)] add
+      {
+        this._frameReceivedWritable = (FFmpeg.FrameReceivedWritableDel) Delegate.Combine((Delegate) this._frameReceivedWritable, (Delegate) value);
+        GC.KeepAlive((object) this);
+      }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove
+      {
+        this._frameReceivedWritable = (FFmpeg.FrameReceivedWritableDel) Delegate.Remove((Delegate) this._frameReceivedWritable, (Delegate) value);
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    [SpecialName]
+    protected void raise_OnFrameReceivedWritable(WriteableBitmap value0)
+    {
+      FFmpeg.FrameReceivedWritableDel writableBitmapDel = this._frameReceivedWritable;
+      if (writableBitmapDel == null)
+        return;
+      writableBitmapDel(value0);
+    }
+
+    public event FFmpeg.FrameReceivedD3DDel OnFrameReceivedD3D
+    {
+      [MethodImpl(MethodImplOptions.Synchronized)] add
+      {
+        this._frameReceivedD3D = (FFmpeg.FrameReceivedD3DDel) Delegate.Combine((Delegate) this._frameReceivedD3D, (Delegate) value);
+        GC.KeepAlive((object) this);
+      }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove
+      {
+        this._frameReceivedD3D = (FFmpeg.FrameReceivedD3DDel) Delegate.Remove((Delegate) this._frameReceivedD3D, (Delegate) value);
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    [SpecialName]
+    protected void raise_OnFrameReceivedD3D(D3DImage value0)
+    {
+      FFmpeg.FrameReceivedD3DDel frameReceivedD3Ddel = this._frameReceivedD3D;
+      if (frameReceivedD3Ddel == null)
+        return;
+      frameReceivedD3Ddel(value0);
+    }
+
+    public event FFmpeg.FrameReceivedInteroptDel OnFrameReceivedInteropt
+    {
+      [MethodImpl(MethodImplOptions.Synchronized)] add
+      {
+        this._frameReceivedInteropt = (FFmpeg.FrameReceivedInteroptDel) Delegate.Combine((Delegate) this._frameReceivedInteropt, (Delegate) value);
+        GC.KeepAlive((object) this);
+      }
+      [MethodImpl(MethodImplOptions.Synchronized)] remove
+      {
+        this._frameReceivedInteropt = (FFmpeg.FrameReceivedInteroptDel) Delegate.Remove((Delegate) this._frameReceivedInteropt, (Delegate) value);
+        GC.KeepAlive((object) this);
+      }
+    }
+
+    [SpecialName]
+    protected void raise_OnFrameReceivedInteropt(InteropBitmap value0)
+    {
+      FFmpeg.FrameReceivedInteroptDel receivedInteroptDel = this._frameReceivedInteropt;
+      if (receivedInteroptDel == null)
+        return;
+      receivedInteroptDel(value0);
+    }
+
+    /// <summary>
+    /// Native resources are released only when the disposing flag is true.
+    /// </summary>
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    {
+      if (A_0)
+        this.DisposeResources();
+    }
+
+    public void Dispose()
+    {
+      this.Dispose(true);
+      GC.SuppressFinalize((object) this);
+      // Keeps the object alive until DisposeResources has finished with the native handles.
+      GC.KeepAlive((object) this);
+    }
+
+    public delegate void FrameReceivedD3DDel(D3DImage bmp);
+
+    /// <summary>
+    /// The stride can be larger than width times bytes per pixel, so rows must be walked by stride,
+    /// not by width.
+    /// </summary>
+    public delegate void FrameReceivedDel(IntPtr data, int width, int height, int stride, int size);
+
+    public delegate void FrameReceivedInteroptDel(InteropBitmap bmp);
+
+    public delegate void FrameReceivedWritableDel(WriteableBitmap bmp);
+}

@@ -1,0 +1,13 @@
+using System.Runtime.InteropServices;
+using System.Runtime.CompilerServices;
+
+#nullable disable
+/// <summary>
+/// Handle tag type. It is used only as a pointer target for HMONITOR.
+/// </summary>
+[StructLayout(LayoutKind.Sequential, Size = 4)]
+[NativeCppClass]
+internal struct HMONITOR__
+{
+  private int _alignment;
+}
