@@ -23,17 +23,15 @@ namespace WPFControls.Buttons
 
         private void SymbolButton_MouseEnter(object sender, MouseEventArgs e)
         {
-            // Duration.TimeSpan.Milliseconds is only the millisecond part of the span, so a
-            // Duration of 1.5 seconds animates over 500 ms and one of exactly 2 seconds over 0 ms.
-            animate.colorTo(this, Control.BackgroundProperty, BackgroundOver, Duration.TimeSpan.Milliseconds);
-            animate.colorTo(lbl1, Control.ForegroundProperty, Hover, Duration.TimeSpan.Milliseconds);
+            animate.colorTo(this, Control.BackgroundProperty, BackgroundOver, Duration.TimeSpan.TotalMilliseconds);
+            animate.colorTo(lbl1, Control.ForegroundProperty, Hover, Duration.TimeSpan.TotalMilliseconds);
             // The caption slides out only when it has visible text; a null or blank Content leaves
             // the caption collapsed and uncoloured.
             if (!string.IsNullOrWhiteSpace(txt1.Content?.ToString() ?? ""))
             {
                 // 400 is the widest the caption can open to; longer text is clipped by MaxWidth.
-                animate.DoubleProperty(txt1, MaxWidthProperty, 400, Duration.TimeSpan.Milliseconds);
-                animate.colorTo(txt1, Control.ForegroundProperty, Hover, Duration.TimeSpan.Milliseconds);
+                animate.DoubleProperty(txt1, MaxWidthProperty, 400, Duration.TimeSpan.TotalMilliseconds);
+                animate.colorTo(txt1, Control.ForegroundProperty, Hover, Duration.TimeSpan.TotalMilliseconds);
             }
         }
 
@@ -43,15 +41,15 @@ namespace WPFControls.Buttons
             // leaves, while the caption still slides back in.
             if (!this.IsSelected)
             {
-                animate.colorTo(this, Control.BackgroundProperty, Background, Duration.TimeSpan.Milliseconds);
-                animate.colorTo(lbl1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.Milliseconds);
+                animate.colorTo(this, Control.BackgroundProperty, Background, Duration.TimeSpan.TotalMilliseconds);
+                animate.colorTo(lbl1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.TotalMilliseconds);
             }
             if (!string.IsNullOrWhiteSpace(txt1.Content?.ToString() ?? ""))
             {
                 // MaxWidth 0 hides the caption without removing it, so the next hover can animate
                 // it open again.
-                animate.DoubleProperty(txt1, MaxWidthProperty, 0, Duration.TimeSpan.Milliseconds);
-                animate.colorTo(txt1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.Milliseconds);
+                animate.DoubleProperty(txt1, MaxWidthProperty, 0, Duration.TimeSpan.TotalMilliseconds);
+                animate.colorTo(txt1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.TotalMilliseconds);
             }
         }
 

@@ -23,17 +23,15 @@ namespace WPFControls.Buttons
 
         private void SymbolButton_MouseEnter(object sender, MouseEventArgs e)
         {
-            // Milliseconds takes only the sub-second part of the span, so a 1.5 second Duration
-            // animates over 500 ms and a 2 second one over 0 ms.
-            animate.colorTo(this, Control.BackgroundProperty, BackgroundOver, Duration.TimeSpan.Milliseconds);
-            animate.colorTo(lbl1, Control.ForegroundProperty, Hover, Duration.TimeSpan.Milliseconds);
+            animate.colorTo(this, Control.BackgroundProperty, BackgroundOver, Duration.TimeSpan.TotalMilliseconds);
+            animate.colorTo(lbl1, Control.ForegroundProperty, Hover, Duration.TimeSpan.TotalMilliseconds);
             // The caption animates only when it holds non-blank text; otherwise it stays
             // collapsed.
             if (!string.IsNullOrWhiteSpace(txt1.Content?.ToString() ?? ""))
             {
                 // The caption opens to at most 400 units wide, and longer text is clipped.
-                animate.DoubleProperty(txt1, MaxWidthProperty, 400, Duration.TimeSpan.Milliseconds);
-                animate.colorTo(txt1, Control.ForegroundProperty, Hover, Duration.TimeSpan.Milliseconds);
+                animate.DoubleProperty(txt1, MaxWidthProperty, 400, Duration.TimeSpan.TotalMilliseconds);
+                animate.colorTo(txt1, Control.ForegroundProperty, Hover, Duration.TimeSpan.TotalMilliseconds);
             }
         }
 
@@ -42,14 +40,14 @@ namespace WPFControls.Buttons
             // While selected, leaving keeps the highlight colours and only the caption closes.
             if (!this.IsSelected)
             {
-                animate.colorTo(this, Control.BackgroundProperty, Background, Duration.TimeSpan.Milliseconds);
-                animate.colorTo(lbl1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.Milliseconds);
+                animate.colorTo(this, Control.BackgroundProperty, Background, Duration.TimeSpan.TotalMilliseconds);
+                animate.colorTo(lbl1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.TotalMilliseconds);
             }
             if (!string.IsNullOrWhiteSpace(txt1.Content?.ToString() ?? ""))
             {
                 // MaxWidth 0 collapses the caption but keeps it in the tree for the next hover.
-                animate.DoubleProperty(txt1, MaxWidthProperty, 0, Duration.TimeSpan.Milliseconds);
-                animate.colorTo(txt1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.Milliseconds);
+                animate.DoubleProperty(txt1, MaxWidthProperty, 0, Duration.TimeSpan.TotalMilliseconds);
+                animate.colorTo(txt1, Control.ForegroundProperty, Foreground, Duration.TimeSpan.TotalMilliseconds);
             }
         }
 

@@ -96,8 +96,8 @@ namespace WPFControls.Buttons
         }
 
         /// <summary>
-        /// Only the milliseconds part of the TimeSpan reaches the animations, so 1.2 s animates for
-        /// 200 ms. Automatic or Forever make Duration.TimeSpan throw on the first hover.
+        /// The whole TimeSpan reaches the animations. Automatic or Forever make Duration.TimeSpan
+        /// throw on the first hover.
         /// </summary>
         public Duration Duration { get; set; } = TimeSpan.FromMilliseconds(300);
 
@@ -124,15 +124,15 @@ namespace WPFControls.Buttons
         {
             // The background is captured before the animation below starts changing it.
             tmpBackground = this.Background;
-            animate.colorTo(this, BackgroundProperty, BackgroundOver, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
-            animate.colorTo(lbl1, TextBlock.ForegroundProperty, this.Hover, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
+            animate.colorTo(this, BackgroundProperty, BackgroundOver, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
+            animate.colorTo(lbl1, TextBlock.ForegroundProperty, this.Hover, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
 
             // The caption starts at MaxWidth 0 and only slides open when Text is not blank. At 400
             // it is clipped to that width.
             if (!string.IsNullOrWhiteSpace(txt1.Content?.ToString() ?? ""))
             {
-                animate.DoubleProperty(txt1, FrameworkElement.MaxWidthProperty, 400d, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
-                animate.colorTo(txt1, Label.ForegroundProperty, Hover, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
+                animate.DoubleProperty(txt1, FrameworkElement.MaxWidthProperty, 400d, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
+                animate.colorTo(txt1, Label.ForegroundProperty, Hover, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
             }
         }
 
@@ -165,14 +165,14 @@ namespace WPFControls.Buttons
             // below.
             if (!IsSelected)
             {
-                animate.colorTo(this, BackgroundProperty, tmpBackground, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
-                animate.colorTo(lbl1, TextBlock.ForegroundProperty, this.Foreground, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
+                animate.colorTo(this, BackgroundProperty, tmpBackground, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
+                animate.colorTo(lbl1, TextBlock.ForegroundProperty, this.Foreground, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
             }
 
             if (!string.IsNullOrWhiteSpace(txt1.Content?.ToString() ?? ""))
             {
-                animate.DoubleProperty(txt1, FrameworkElement.MaxWidthProperty, 0d, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
-                animate.colorTo(txt1, Label.ForegroundProperty, Foreground, Duration.TimeSpan.Milliseconds, animate.easingType.PowerEase);
+                animate.DoubleProperty(txt1, FrameworkElement.MaxWidthProperty, 0d, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
+                animate.colorTo(txt1, Label.ForegroundProperty, Foreground, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
             }
         }
 

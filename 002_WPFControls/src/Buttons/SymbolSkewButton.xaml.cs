@@ -97,4 +97,24 @@ namespace WPFControls.Buttons
             return null;
         }
     }
+
+    /// <summary>
+    /// Converter: symbol enum -> Text (the one character whose code point is the value)
+    /// </summary>
+    public class Symbol2String : System.Windows.Data.IValueConverter
+    {
+        /// <summary>
+        /// The same value-to-char conversion as the Symbol setters above: Check = 61452 gives
+        /// U+F00C.
+        /// </summary>
+        public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return System.Convert.ToChar(value.GetHashCode()).ToString();
+        }
+
+        public object ConvertBack(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
+        {
+            return null;
+        }
+    }
 }
