@@ -59,8 +59,7 @@ namespace WPFControls.Buttons
         [Category("Common")]
         public string Text
         {
-            // Throws when Content is null, unlike the hover handlers, which treat null as empty.
-            get { return txt1.Content.ToString(); }
+            get { return txt1.Content?.ToString(); }
             set { txt1.Content = value; }
         }
         public Duration Duration

@@ -57,8 +57,7 @@ namespace WPFControls.Buttons
         [Category("Common")]
         public string Text
         {
-            // Throws if Content is null, whereas the hover checks treat null as empty.
-            get { return txt1.Content.ToString(); }
+            get { return txt1.Content?.ToString(); }
             set { txt1.Content = value; }
         }
         public Duration Duration

@@ -116,14 +116,16 @@ namespace WPFControls.Buttons
         }
 
         /// <summary>
-        /// Holds the background from the last enter, which leave animates back to.
+        /// Holds the background from before the highlight, which leave animates back to.
         /// </summary>
         Brush tmpBackground;
         
         private void SymbolButton_MouseEnter(object sender, MouseEventArgs e)
         {
-            // The background is captured before the animation below starts changing it.
-            tmpBackground = this.Background;
+            // The background is captured before the animation below starts changing it; while the
+            // button is selected it is already highlighted, so the one captured before stays.
+            if (!IsSelected || tmpBackground == null)
+                tmpBackground = this.Background;
             animate.colorTo(this, BackgroundProperty, BackgroundOver, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
             animate.colorTo(lbl1, TextBlock.ForegroundProperty, this.Hover, Duration.TimeSpan.TotalMilliseconds, animate.easingType.PowerEase);
 
