@@ -84,7 +84,7 @@ public partial class FFmpeg : IDisposable
     }
 
     [SpecialName]
-    protected void raise_OnFrameReceived(IntPtr value0, int value1, int value2, int value3, int value4)
+    protected void raise_OnFrameReceived(IntPtr data, int width, int height, int stride, int size)
     {
       // The field is copied to a local first, so a concurrent unsubscribe between the null check
       // and the call cannot null it out.
@@ -93,7 +93,7 @@ public partial class FFmpeg : IDisposable
         return;
       // The raw pointer is valid only during the call. Handlers must copy the data and must not
       // keep the pointer.
-      frameReceivedDel(value0, value1, value2, value3, value4);
+      frameReceivedDel(data, width, height, stride, size);
     }
 
     public event FFmpeg.FrameReceivedWritableDel OnFrameReceivedWritable
@@ -111,12 +111,12 @@ public partial class FFmpeg : IDisposable
     }
 
     [SpecialName]
-    protected void raise_OnFrameReceivedWritable(WriteableBitmap value0)
+    protected void raise_OnFrameReceivedWritable(WriteableBitmap bmp)
     {
       FFmpeg.FrameReceivedWritableDel writableBitmapDel = this._frameReceivedWritable;
       if (writableBitmapDel == null)
         return;
-      writableBitmapDel(value0);
+      writableBitmapDel(bmp);
     }
 
     public event FFmpeg.FrameReceivedD3DDel OnFrameReceivedD3D
@@ -134,12 +134,12 @@ public partial class FFmpeg : IDisposable
     }
 
     [SpecialName]
-    protected void raise_OnFrameReceivedD3D(D3DImage value0)
+    protected void raise_OnFrameReceivedD3D(D3DImage bmp)
     {
       FFmpeg.FrameReceivedD3DDel frameReceivedD3Ddel = this._frameReceivedD3D;
       if (frameReceivedD3Ddel == null)
         return;
-      frameReceivedD3Ddel(value0);
+      frameReceivedD3Ddel(bmp);
     }
 
     public event FFmpeg.FrameReceivedInteroptDel OnFrameReceivedInteropt
@@ -157,20 +157,20 @@ public partial class FFmpeg : IDisposable
     }
 
     [SpecialName]
-    protected void raise_OnFrameReceivedInteropt(InteropBitmap value0)
+    protected void raise_OnFrameReceivedInteropt(InteropBitmap bmp)
     {
       FFmpeg.FrameReceivedInteroptDel receivedInteroptDel = this._frameReceivedInteropt;
       if (receivedInteroptDel == null)
         return;
-      receivedInteroptDel(value0);
+      receivedInteroptDel(bmp);
     }
 
     /// <summary>
     /// Native resources are released only when the disposing flag is true.
     /// </summary>
-    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool A_0)
+    protected virtual void Dispose([MarshalAs(UnmanagedType.U1)] bool disposing)
     {
-      if (A_0)
+      if (disposing)
         this.DisposeResources();
     }
 
