@@ -33,17 +33,17 @@ public partial class FFmpeg
       }
       if (this._pTextureStaging != null)
       {
-        FFmpeg.Release((void*) this._pTextureStaging);
+        FFmpeg.Release(this._pTextureStaging);
         this._pTextureStaging = null;
       }
       if (this._pTexture != null)
       {
-        FFmpeg.Release((void*) this._pTexture);
+        FFmpeg.Release(this._pTexture);
         this._pTexture = null;
       }
       if (this._pDevice != null)
       {
-        FFmpeg.Release((void*) this._pDevice);
+        FFmpeg.Release(this._pDevice);
         this._pDevice = null;
       }
       if (this._pBuffer != null)

@@ -72,14 +72,14 @@ public partial class FFmpeg : IDisposable
       // each other's handlers.
       [MethodImpl(MethodImplOptions.Synchronized)] add
       {
-        this._frameReceived = (FFmpeg.FrameReceivedDel) Delegate.Combine((Delegate) this._frameReceived, (Delegate) value);
+        this._frameReceived = (FFmpeg.FrameReceivedDel) Delegate.Combine(this._frameReceived, value);
         // Keeps this object reachable until the combined delegate has been stored.
-        GC.KeepAlive((object) this);
+        GC.KeepAlive(this);
       }
       [MethodImpl(MethodImplOptions.Synchronized)] remove
       {
-        this._frameReceived = (FFmpeg.FrameReceivedDel) Delegate.Remove((Delegate) this._frameReceived, (Delegate) value);
-        GC.KeepAlive((object) this);
+        this._frameReceived = (FFmpeg.FrameReceivedDel) Delegate.Remove(this._frameReceived, value);
+        GC.KeepAlive(this);
       }
     }
 
@@ -100,13 +100,13 @@ public partial class FFmpeg : IDisposable
     {
       [MethodImpl(MethodImplOptions.Synchronized)] add
       {
-        this._frameReceivedWritable = (FFmpeg.FrameReceivedWritableDel) Delegate.Combine((Delegate) this._frameReceivedWritable, (Delegate) value);
-        GC.KeepAlive((object) this);
+        this._frameReceivedWritable = (FFmpeg.FrameReceivedWritableDel) Delegate.Combine(this._frameReceivedWritable, value);
+        GC.KeepAlive(this);
       }
       [MethodImpl(MethodImplOptions.Synchronized)] remove
       {
-        this._frameReceivedWritable = (FFmpeg.FrameReceivedWritableDel) Delegate.Remove((Delegate) this._frameReceivedWritable, (Delegate) value);
-        GC.KeepAlive((object) this);
+        this._frameReceivedWritable = (FFmpeg.FrameReceivedWritableDel) Delegate.Remove(this._frameReceivedWritable, value);
+        GC.KeepAlive(this);
       }
     }
 
@@ -123,13 +123,13 @@ public partial class FFmpeg : IDisposable
     {
       [MethodImpl(MethodImplOptions.Synchronized)] add
       {
-        this._frameReceivedD3D = (FFmpeg.FrameReceivedD3DDel) Delegate.Combine((Delegate) this._frameReceivedD3D, (Delegate) value);
-        GC.KeepAlive((object) this);
+        this._frameReceivedD3D = (FFmpeg.FrameReceivedD3DDel) Delegate.Combine(this._frameReceivedD3D, value);
+        GC.KeepAlive(this);
       }
       [MethodImpl(MethodImplOptions.Synchronized)] remove
       {
-        this._frameReceivedD3D = (FFmpeg.FrameReceivedD3DDel) Delegate.Remove((Delegate) this._frameReceivedD3D, (Delegate) value);
-        GC.KeepAlive((object) this);
+        this._frameReceivedD3D = (FFmpeg.FrameReceivedD3DDel) Delegate.Remove(this._frameReceivedD3D, value);
+        GC.KeepAlive(this);
       }
     }
 
@@ -146,13 +146,13 @@ public partial class FFmpeg : IDisposable
     {
       [MethodImpl(MethodImplOptions.Synchronized)] add
       {
-        this._frameReceivedInteropt = (FFmpeg.FrameReceivedInteroptDel) Delegate.Combine((Delegate) this._frameReceivedInteropt, (Delegate) value);
-        GC.KeepAlive((object) this);
+        this._frameReceivedInteropt = (FFmpeg.FrameReceivedInteroptDel) Delegate.Combine(this._frameReceivedInteropt, value);
+        GC.KeepAlive(this);
       }
       [MethodImpl(MethodImplOptions.Synchronized)] remove
       {
-        this._frameReceivedInteropt = (FFmpeg.FrameReceivedInteroptDel) Delegate.Remove((Delegate) this._frameReceivedInteropt, (Delegate) value);
-        GC.KeepAlive((object) this);
+        this._frameReceivedInteropt = (FFmpeg.FrameReceivedInteroptDel) Delegate.Remove(this._frameReceivedInteropt, value);
+        GC.KeepAlive(this);
       }
     }
 
@@ -177,9 +177,9 @@ public partial class FFmpeg : IDisposable
     public void Dispose()
     {
       this.Dispose(true);
-      GC.SuppressFinalize((object) this);
+      GC.SuppressFinalize(this);
       // Keeps the object alive until DisposeResources has finished with the native handles.
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public delegate void FrameReceivedD3DDel(D3DImage bmp);

@@ -120,7 +120,7 @@ namespace WPFControls.ALPR
                 // MaxLength 3 keeps the text within short range, but "-12" still parses as a
                 // negative value.
                 short.TryParse(txtYYY.Text, out short YYY);
-                return (short)YYY;
+                return YYY;
             }
         }
         public byte City1

@@ -25,7 +25,7 @@ namespace b
       // The key must match the one written in GetObjectData, or the nested exception is lost on
       // round trip.
       this.NestedException = (Exception) info.GetValue("NestedException", typeof (Exception));
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
     }
 
     public ModuleLoadExceptionHandlerException(
@@ -51,14 +51,14 @@ namespace b
       string nestedText = this.NestedException != null ? this.NestedException.ToString() : string.Empty;
       object[] args = new object[4]
       {
-        (object) this.GetType(),
-        (object) (this.Message ?? string.Empty),
-        (object) (innerText ?? string.Empty),
-        (object) (nestedText ?? string.Empty)
+        this.GetType(),
+        this.Message ?? string.Empty,
+        innerText ?? string.Empty,
+        nestedText ?? string.Empty
       };
       // Arguments fill the placeholders in order: type, message, primary text, then nested text.
       string result = string.Format(formatString, args);
-      GC.KeepAlive((object) this);
+      GC.KeepAlive(this);
       return result;
     }
 
@@ -70,8 +70,8 @@ namespace b
       base.GetObjectData(info, context);
       // The base data is written first, then the extra field that the serialization constructor
       // reads back.
-      info.AddValue("NestedException", (object) this.NestedException, typeof (Exception));
-      GC.KeepAlive((object) this);
+      info.AddValue("NestedException", this.NestedException, typeof (Exception));
+      GC.KeepAlive(this);
     }
   }
 }

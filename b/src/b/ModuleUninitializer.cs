@@ -30,8 +30,8 @@ namespace b
         Monitor.Enter(ModuleUninitializer.@lock, ref lockTaken);
         // The handler is prepared in advance so that running it at shutdown does not need JIT
         // compilation.
-        RuntimeHelpers.PrepareDelegate((Delegate) handler);
-        this.Push((object) handler);
+        RuntimeHelpers.PrepareDelegate(handler);
+        this.Push(handler);
       }
       finally
       {
@@ -70,7 +70,7 @@ namespace b
         RuntimeHelpers.PrepareConstrainedRegions();
         Monitor.Enter(ModuleUninitializer.@lock, ref lockTaken);
         // Enumerating a Stack gives the most recently pushed item first.
-        foreach (EventHandler handler in (Stack) this)
+        foreach (EventHandler handler in this)
           handler(source, arguments);
       }
       finally
